@@ -1,0 +1,3 @@
+#:project src/RenteMex.Android.csproj
+new RenteMex.Android.Resource();
+Console.WriteLine($"Resource id updates: {Android.Runtime.ResourceIdManager.Updates}");
